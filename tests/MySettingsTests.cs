@@ -22,6 +22,13 @@ namespace EvriLix.My {
             RunAndClose();
             global::Xunit.Assert.Equal("7", new global::EvriLix.My.MySettings().COMPort);
         }
-
+        
+        [global::Xunit.Fact]
+        public void SaveKeepsTheDefaultsOfUnchangedSettings() {
+            new global::EvriLix.My.MySettings { Outputfile = "out.hex" }.Save();
+            global::EvriLix.My.MySettings settings = new global::EvriLix.My.MySettings();
+            global::Xunit.Assert.Equal("out.hex", settings.Outputfile);
+            global::Xunit.Assert.Equal("from_eeprom.hex", settings.Inputfile);
+        }
     }
 }
